@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using Com.Server.AppCode.Rule;
+using System.Data;
+using Com.Server.AppCode.Ado.MySql.Opt;
+using Com.Server.AppCode.Ado.MySql;
+using Com.TELMEBEX.AppCode.SysParam;
+using Com.TELMEBEX.AppCode.Common;
+
+namespace Com.TELMEBEX.AppCode.Email
+{
+    public class EmailService : BusinessRule
+    {
+        // 保存邮件地址信息
+        public bool SaveEmailInfo(EmailEntity objEmail)
+        {
+            try
+            {
+                // 保存邮件配置信息
+                AdoClient MyEmailAdd = new AdoClient();
+                MyEmailAdd.Insert(objEmail);
+
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        // 查询我的邮箱信息列表
+        public EmailEntity SearchEmail()
+        {
+           EmailEntity emailEntity=new EmailEntity();
+            return emailEntity;
+        }
+        // 查询我的邮箱信息列表
+        public DataTable SearchEmailList()
+        {
+            try
+            {
+                DataTable dt;
+                string sqlcommand = string.Empty;
+                sqlcommand = String.Format(@"select tid,mail,mailpsw from {0}mail where memberid = '{1}'",
+                                                PubShare.SystemTable, PubShare.Memberid);
+
+                AdoClient MyGet = new AdoClient();
+                dt = MyGet.GetDataTable(sqlcommand, PubShare.SystemTable + "mail");
+
+                return dt;
+            }
+            catch
+            {
+            }
+            return null;
+        }
+      
+        //根据邮箱查找邮箱的SMPT等信息
+        public DataTable getEmail(string vwhere)
+        {
+            try
+            {
+
+                string sqlcommand = string.Empty;
+                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.Memberid, vwhere);
+                AdoClient MyGet = new AdoClient();
+                return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email");
+            }
+            catch
+            {
+            }
+            return null;
+        }
+    }
+}
