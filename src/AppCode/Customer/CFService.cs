@@ -4,16 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Com.Server.AppCode.Rule;
-using Com.Server.AppCode.Session;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
-using Com.TELMEBEX.AppCode.Common;
 using Com.TELMEBEX.AppCode.SysParam;
 using Com.TELMEBEX.AppCode.NewSys;
-using KHSYS.Public;
-using Com.CF.ConstMembers;
 using Com.Server.AppCode.Common.ConfigEntity;
-using Com.Server.AppCode.Common.DataBase;
 
 namespace Com.TELMEBEX.AppCode.Customer
 {

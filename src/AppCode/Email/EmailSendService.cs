@@ -1,6 +1,5 @@
 namespace Com.TELMEBEX.AppCode.Email
 {
-    using Com.App.Core;
     using Com.Server.AppCode.Rule;
     using System.Collections;
     using System.Data;

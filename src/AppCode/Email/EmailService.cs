@@ -5,7 +5,6 @@ using System.Data;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.TELMEBEX.AppCode.SysParam;
-using Com.TELMEBEX.AppCode.Common;
 
 namespace Com.TELMEBEX.AppCode.Email
 {

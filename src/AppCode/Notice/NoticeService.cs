@@ -5,9 +5,7 @@ using System.Data;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.TELMEBEX.AppCode.SysParam;
-using Com.TELMEBEX.AppCode.Common;
 using Com.Server.AppCode.Common.ConfigEntity;
-using Com.Server.AppCode.Common.DataBase;
 
 namespace Com.TELMEBEX.AppCode.Notice
 {

@@ -1,6 +1,5 @@
 namespace Com.TELMEBEX.AppCode.SysParam
 {
-    using Com.App.Core;
     using Com.TELMEBEX.AppCode.Email;
     using Com.Server.AppCode.Rule;
     using System.Collections.Generic;

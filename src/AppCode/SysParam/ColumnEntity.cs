@@ -80,7 +80,16 @@ namespace Com.TELMEBEX.AppCode.SysParam
 			set;
 		}
 
-		public string Mapfield
+		public string MapField
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// The MapField before a rename; no column of its own.
+		/// </summary>
+		public string OldMapField
 		{
 			get;
 			set;

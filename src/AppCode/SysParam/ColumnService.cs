@@ -3,9 +3,7 @@ using System.Data;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.Server.AppCode.Rule;
-using Com.Server.AppCode.Session;
 using Com.TELMEBEX.AppCode.FtpWeb;
-using Com.TELMEBEX.AppCode.Common;
 
 namespace Com.TELMEBEX.AppCode.SysParam
 {

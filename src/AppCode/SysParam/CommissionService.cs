@@ -1,7 +1,6 @@
 namespace Com.TELMEBEX.AppCode.SysParam
 {
     using Com.Server.AppCode.Rule;
-    using Com.App.Core;
     using System.Data;
     using System.Runtime.CompilerServices;
 

@@ -2,12 +2,8 @@ using System.Data;
 using Com.Server.AppCode.Rule;
 using System.Windows.Forms;
 using Com.Server.AppCode.Ado.MySql.Opt;
-using Com.Server.AppCode.Common;
 using System.Data.SQLite;
-using Com.Server.AppCode.Session;
-using Com.Server.CustomerControl.FormObject;
 using Com.Server.AppCode.Ado.MySql;
-using Com.Server.AppCode.SysParam;
 
 namespace Com.TELMEBEX.AppCode.SysParam
 {

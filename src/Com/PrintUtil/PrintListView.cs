@@ -47,11 +47,12 @@ namespace Com.PrintUtil
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.isPreview;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.isPreview = value;
 			}
 		}
 		public bool IsAlwaysPrintHeader
@@ -59,11 +60,12 @@ namespace Com.PrintUtil
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.isAlwaysPrintHeader;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.isAlwaysPrintHeader = value;
 			}
 		}
 		public string PrintHeaderString

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Com.TELMEBEX.AppCode;
-using Com.TELMEBEX.AppCode.Package;
 
 namespace Com.TELMEBEX.Forms.Help
 {

@@ -1,0 +1,6 @@
+namespace Com.TELMEBEX.AppCode.Email
+{
+    public class EmailSendEntity
+    {
+    }
+}

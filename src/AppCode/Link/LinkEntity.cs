@@ -1,0 +1,6 @@
+namespace Com.AppCode.Link
+{
+    public class LinkEntity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Com.TELMEBEX.AppCode.NewSys
+{
+    public class NewEntity
+    {
+    }
+}

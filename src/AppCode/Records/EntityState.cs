@@ -1,0 +1,8 @@
+namespace Com.TELMEBEX.AppCode.Records
+{
+    public enum EntityState
+    {
+        Added,
+        Modified
+    }
+}

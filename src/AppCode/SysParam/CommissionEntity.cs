@@ -1,0 +1,6 @@
+namespace Com.TELMEBEX.AppCode.SysParam
+{
+    public class CommissionEntity
+    {
+    }
+}
