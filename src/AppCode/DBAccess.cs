@@ -94,6 +94,20 @@ namespace Com.TELMEBEX.AppCode
             }
         }
 
+        /// <summary>
+        /// 把整个库备份到 file
+        /// </summary>
+        public void Backup(string file)
+        {
+            using (SQLiteConnection source = new SQLiteConnection(connString))
+            using (SQLiteConnection target = new SQLiteConnection("Data Source=" + file))
+            {
+                source.Open();
+                target.Open();
+                source.BackupDatabase(target, "main", "main", -1, null, 0);
+            }
+        }
+
         public void TransInBegin()
         {
             trans = conn.BeginTransaction();

@@ -478,6 +478,7 @@ namespace Com.TELMEBEX.Forms
 		}
 		protected void MenuClick(object sender, EventArgs e)
 		{
+			ReportSum(sender is ToolStripItem ? ((ToolStripItem)sender).Text : ((Control)sender).Text);
 		}
 		void ReportSum(string menu_Text)
 		{
@@ -769,7 +770,10 @@ namespace Com.TELMEBEX.Forms
 		#region BackupData
 		void BackupData_Algo()
 		{
-
+			// The local database is backed up into Backup beside the program, named by the time.
+			string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backup");
+			System.IO.Directory.CreateDirectory(dir);
+			new DBAccess(MemberDA.DatabaseFullPath).Backup(System.IO.Path.Combine(dir, "member_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".db"));
 		}
 		#endregion	
 		

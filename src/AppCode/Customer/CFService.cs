@@ -9,6 +9,7 @@ using Com.Server.AppCode.Ado.MySql;
 using Com.TELMEBEX.AppCode.SysParam;
 using Com.TELMEBEX.AppCode.NewSys;
 using Com.Server.AppCode.Common.ConfigEntity;
+using MySqlConnector;
 
 namespace Com.TELMEBEX.AppCode.Customer
 {
@@ -35,10 +36,10 @@ namespace Com.TELMEBEX.AppCode.Customer
                 if (listCF == null) return false;
                 CFEntity objCFEntity = new CFEntity();
 
-                string seeid = PubShare.TID;
+                // 新增时用新编号，修改时用当前客户编号 PubShare.TID
+                string seeid = act.Equals("I") ? PubShare.CreateNewTid : PubShare.TID;
                 foreach (ColumnEntity cf in listCF)
                 {
-                    seeid = PubShare.CreateNewTid;
                     objCFEntity.Memberid = PubShare.Memberid;
 
                     switch (cf.MapField)
@@ -346,7 +347,10 @@ namespace Com.TELMEBEX.AppCode.Customer
         // 组织查询语句
         public DataTable GetCFList(string vdata, string vwhere)
         {
-            return null;
+            // vdata：查询的列；vwhere：另加的条件（可为空）
+            string sqlcommand = string.Format("select {0} from {1}customer where memberid = @memberid{2}",
+                vdata, PubShare.CustomerTable, string.IsNullOrEmpty(vwhere) ? "" : " and " + vwhere);
+            return new AdoClient().Query(sqlcommand, new MySqlParameter("@memberid", PubShare.Memberid));
         }
 
         public DataTable GetCFList(string vdata, string vwhere, string act)
@@ -567,6 +571,8 @@ namespace Com.TELMEBEX.AppCode.Customer
                 sqlcommand = String.Format(@"delete from {0}customer where seeid in ({1}) and memberid = '{2}';"
                                             + @" delete from {0}customer_track where seeid in ({1}) and memberid = '{2}';",
                                             PubShare.CustomerTable, seeids, PubShare.Memberid);
+
+                ret = DataBase.Instance.Command.ExecuteNonQuery(sqlcommand);
             }
             catch
             {
@@ -758,7 +764,18 @@ namespace Com.TELMEBEX.AppCode.Customer
         //添加跟踪记录
         public bool AddCustTrack(string seeid, string sta, string username, string nick)
         {
-            return true;
+            try
+            {
+                new AdoClient().Execute("insert into " + PubShare.CustomerTable + "customer_track (seeid, memberid, sta, username, nick, tracktime)"
+                    + " values (@seeid, @memberid, @sta, @username, @nick, now())",
+                    new MySqlParameter("@seeid", seeid), new MySqlParameter("@memberid", PubShare.Memberid),
+                    new MySqlParameter("@sta", sta), new MySqlParameter("@username", username), new MySqlParameter("@nick", nick));
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
         }
         /// <summary>
         /// 客户导入跟踪记录

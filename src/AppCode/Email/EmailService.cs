@@ -5,6 +5,7 @@ using System.Data;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.TELMEBEX.AppCode.SysParam;
+using MySqlConnector;
 
 namespace Com.TELMEBEX.AppCode.Email
 {
@@ -30,8 +31,10 @@ namespace Com.TELMEBEX.AppCode.Email
         // 查询我的邮箱信息列表
         public EmailEntity SearchEmail()
         {
-           EmailEntity emailEntity=new EmailEntity();
-            return emailEntity;
+            // 本会员的邮箱设置，没有时为空实体
+            DataTable dt = new AdoClient().Query("select * from " + PubShare.SystemTable + "mail where memberid = @memberid order by id desc limit 1",
+                new MySqlParameter("@memberid", PubShare.Memberid));
+            return dt.Rows.Count > 0 ? AdoClient.ToEntity<EmailEntity>(dt.Rows[0]) : new EmailEntity();
         }
         // 查询我的邮箱信息列表
         public DataTable SearchEmailList()
@@ -61,7 +64,7 @@ namespace Com.TELMEBEX.AppCode.Email
             {
 
                 string sqlcommand = string.Empty;
-                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.Memberid, vwhere);
+                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.SystemTable, vwhere);
                 AdoClient MyGet = new AdoClient();
                 return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email");
             }

@@ -6,6 +6,7 @@ using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.TELMEBEX.AppCode.SysParam;
 using Com.Server.AppCode.Common.ConfigEntity;
+using MySqlConnector;
 
 namespace Com.TELMEBEX.AppCode.Notice
 {
@@ -106,7 +107,9 @@ namespace Com.TELMEBEX.AppCode.Notice
 
             try
             {
-                return GetNoticeEntity;
+                DataTable dt = new AdoClient().Query("select * from " + PubShare.CustomerTable + "customer_notice where tid = @tid and memberid = @memberid",
+                    new MySqlParameter("@tid", tid), new MySqlParameter("@memberid", PubShare.Memberid));
+                return dt.Rows.Count > 0 ? AdoClient.ToEntity<NoticeEntity>(dt.Rows[0]) : GetNoticeEntity;
             }
             catch
             {

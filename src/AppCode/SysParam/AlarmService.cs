@@ -1,7 +1,10 @@
 namespace Com.TELMEBEX.AppCode.SysParam
 {
     using Com.TELMEBEX.AppCode.Email;
+    using Com.Server.AppCode.Ado.MySql;
+    using Com.Server.AppCode.Ado.MySql.Opt;
     using Com.Server.AppCode.Rule;
+    using MySqlConnector;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;
@@ -20,10 +23,11 @@ namespace Com.TELMEBEX.AppCode.SysParam
         /// </summary>
         /// <returns></returns>
         public DataTable GetAlarmList() {
-            // Null, not an empty table. lstAlarm and vwhere are static, so every AlarmService
-            // instance shares them for the life of the process; nothing in this class fills or
-            // clears them.
-            return null;
+            // 今天在提醒期内（begdate 至 enddate）的本会员通知
+            string today = System.DateTime.Today.ToString("yyyy-MM-dd");
+            return new AdoClient().Query("select * from " + PubShare.CustomerTable + "customer_notice where memberid = @memberid"
+                + " and left(begdate, 10) <= @today and left(enddate, 10) >= @today order by begdate",
+                new MySqlParameter("@memberid", PubShare.Memberid), new MySqlParameter("@today", today));
         }
         /// <summary>
         /// 建立生日提醒

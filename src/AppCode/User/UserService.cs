@@ -1,6 +1,9 @@
 namespace Com.TELMEBEX.AppCode.User
 {
+    using Com.Server.AppCode.Ado.MySql;
+    using Com.Server.AppCode.Ado.MySql.Opt;
     using Com.Server.AppCode.Rule;
+    using MySqlConnector;
     using System.Data;
     using System.Runtime.CompilerServices;
 
@@ -60,8 +63,14 @@ namespace Com.TELMEBEX.AppCode.User
         /// <returns></returns>
         public bool UserLogin(UserEntity objUser)
         {
-            // Returns true for any objUser, null included; the argument is never read.
-            return true ;
+            // 账号和密码都相符时取出用户的会员号
+            DataTable dt = new AdoClient().Query("select memberid from " + PubShare.SystemTable + "user where username = @username and userpass = @userpass",
+                new MySqlParameter("@username", objUser.UserName), new MySqlParameter("@userpass", objUser.UserPass));
+            if (dt.Rows.Count == 0)
+                return false;
+            objUser.Memberid = dt.Rows[0]["memberid"].ToString();
+            userEntity = objUser;
+            return true;
         }
         /// <summary>
         /// 判断用户名是否有效
@@ -98,8 +107,8 @@ namespace Com.TELMEBEX.AppCode.User
         /// <returns></returns>
         public bool UpdateUserPass(string UserName,string UserPass)
         {
-            // True for any UserName and UserPass, empty strings included.
-            return true;
+            return new AdoClient().Execute("update " + PubShare.SystemTable + "user set userpass = @userpass where username = @username",
+                new MySqlParameter("@userpass", UserPass), new MySqlParameter("@username", UserName)) > 0;
         }
         /// <summary>
         /// 取当前用户信息

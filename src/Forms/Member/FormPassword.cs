@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Com.TELMEBEX.AppCode;
+using Com.TELMEBEX.AppCode.User;
 
 namespace Com.TELMEBEX.Forms.Member
 {
@@ -29,6 +30,11 @@ namespace Com.TELMEBEX.Forms.Member
 		/// disposed; otherwise, false.</param>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 		#endregion
 
@@ -41,14 +47,58 @@ namespace Com.TELMEBEX.Forms.Member
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private void InitializeComponent()
 		{
+			this.components = new Container();
+			this.label10 = new Label();
+			this.txtPassword = new TextBox();
+			this.btnAmend = new Button();
+			this.SuspendLayout();
+			this.label10.Location = new System.Drawing.Point(20, 28);
+			this.label10.Size = new System.Drawing.Size(60, 23);
+			this.label10.Text = "新密码：";
+			this.txtPassword.Location = new System.Drawing.Point(85, 25);
+			this.txtPassword.Size = new System.Drawing.Size(170, 21);
+			this.txtPassword.PasswordChar = '*';
+			this.txtPassword.KeyPress += new KeyPressEventHandler(this.TxtPasswordKeyPress);
+			this.btnAmend.Location = new System.Drawing.Point(180, 62);
+			this.btnAmend.Size = new System.Drawing.Size(75, 26);
+			this.btnAmend.Text = "修改";
+			this.btnAmend.Click += new EventHandler(this.BtnAmendClick);
+			this.ClientSize = new System.Drawing.Size(280, 105);
+			this.Controls.Add(this.label10);
+			this.Controls.Add(this.txtPassword);
+			this.Controls.Add(this.btnAmend);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "修改密码";
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 		#endregion
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public FormPassword()
 		{
+			InitializeComponent();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private void BtnAmendClick(object sender, EventArgs e)
 		{
+			string password = txtPassword.Text.Trim();
+			if (password == "")
+			{
+				MessageBox.Show(this, "密码不能为空！", "修改密码", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				txtPassword.Focus();
+				return;
+			}
+			if (new UserService().UpdateUserPass(CardId, password))
+			{
+				MessageBox.Show(this, "密码修改成功！", "修改密码", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				Close();
+			}
+			else
+			{
+				MessageBox.Show(this, "密码修改失败！", "修改密码", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 		
 		/// <summary>
@@ -56,7 +106,12 @@ namespace Com.TELMEBEX.Forms.Member
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]void TxtPasswordKeyPress(object sender, KeyPressEventArgs e)
 		{
-			
+			// Enter submits.
+			if (e.KeyChar == '\r')
+			{
+				BtnAmendClick(sender, e);
+				e.Handled = true;
+			}
 		}
 		/// <summary>
 		/// Runs when focus leaves the field.

@@ -76,7 +76,22 @@ namespace Com.TELMEBEX.Forms.WebUI
         /// <param name="url"></param>  	  	
         public void OpenWindows(int swidth, int sheight, string title, string ScrollBarsEnabled, string url)
         {
-
+            // As NewForm.OpenWindows: one window per page, whatever its query.
+            string frmNames = WindowManager.CheckIsHaveForm(url.Split('?')[0]);
+            if (frmNames == "0")
+            {
+                NewForm frm = new NewForm();
+                frm.frmUrl = url;
+                frm.Text = title;
+                frm.Name = Guid.NewGuid().ToString().Replace("-", "");
+                frm.ScrollBarsEnabled = ScrollBarsEnabled.ToUpper() == "YES";
+                WindowManager.AddControl(frm);
+            }
+            else
+            {
+                this.ShowWinMessage("所打开内容重复！", "error");
+                WindowManager.ShowControlForm(frmNames);
+            }
         }
 
         /// <summary>
@@ -86,7 +101,7 @@ namespace Com.TELMEBEX.Forms.WebUI
         /// <param name="stype"></param>  	  	
         public void ShowWinMessage(string message, string stype)
         {
-
+            WindowManager.ShowWinMessage(message, stype, this.Name);
         }
         /// <summary>
         /// 显示确认窗口
@@ -97,7 +112,7 @@ namespace Com.TELMEBEX.Forms.WebUI
         /// <param name="CancleFunction"></param>  	  	
         public void ShowWinQuestion(string message, string stype, string OKFunction, string CancleFunction)
         {
-
+            WindowManager.ShowWinQuestion(message, stype, OKFunction, CancleFunction, this.Name);
         }
 
         /// <summary>
