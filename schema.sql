@@ -1,18 +1,19 @@
 -- MariaDB schema of the shop database, with its seed rows. Run again at will: it creates only
--- what is missing. Table prefixes are the ini's SystemTable (sys_) and CustomerTable (cs_).
-create table if not exists sys_member (
+-- what is missing. The tables belong to member 1001: their prefix is the member id (the ini's
+-- SystemTable and CustomerTable).
+create table if not exists 1001member (
   memberid varchar(40) primary key,
   name varchar(100)
 ) default charset=utf8mb4;
 
-create table if not exists sys_user (
+create table if not exists 1001user (
   id int auto_increment primary key,
   username varchar(50) not null unique,
   userpass varchar(100) not null,
   memberid varchar(40) not null
 ) default charset=utf8mb4;
 
-create table if not exists sys_params (
+create table if not exists 1001params (
   id int auto_increment primary key,
   tid varchar(40),
   memberid varchar(40) not null,
@@ -39,7 +40,7 @@ create table if not exists sys_params (
   unique key (memberid, tableid, mapfield)
 ) default charset=utf8mb4;
 
-create table if not exists sys_mail (
+create table if not exists 1001mail (
   id int auto_increment primary key,
   tid varchar(40),
   memberid varchar(40) not null,
@@ -49,14 +50,14 @@ create table if not exists sys_mail (
   port varchar(10)
 ) default charset=utf8mb4;
 
-create table if not exists sys_personer (
+create table if not exists 1001personer (
   id int auto_increment primary key,
   memberid varchar(40) not null,
   name varchar(50),
   mobile varchar(30)
 ) default charset=utf8mb4;
 
-create table if not exists cs_customer (
+create table if not exists 1001customer (
   id int auto_increment primary key,
   seeid varchar(40),
   memberid varchar(40) not null,
@@ -155,7 +156,7 @@ create table if not exists cs_customer (
   key (seeid)
 ) default charset=utf8mb4;
 
-create table if not exists cs_customer_track (
+create table if not exists 1001customer_track (
   id int auto_increment primary key,
   seeid varchar(40),
   memberid varchar(40) not null,
@@ -166,7 +167,7 @@ create table if not exists cs_customer_track (
   key (seeid)
 ) default charset=utf8mb4;
 
-create table if not exists cs_customer_notice (
+create table if not exists 1001customer_notice (
   id int auto_increment primary key,
   tid varchar(40),
   seeid varchar(40),
@@ -184,9 +185,9 @@ create table if not exists cs_customer_notice (
   sendtime varchar(30) default ''
 ) default charset=utf8mb4;
 
-insert ignore into sys_member (memberid, name) values ('1001', '本店');
-insert ignore into sys_user (username, userpass, memberid) values ('admin', 'admin', '1001');
-insert ignore into sys_params (tid, memberid, mapfield, columnname, disorder) values
+insert ignore into 1001member (memberid, name) values ('1001', '本店');
+insert ignore into 1001user (username, userpass, memberid) values ('admin', 'admin', '1001');
+insert ignore into 1001params (tid, memberid, mapfield, columnname, disorder) values
   ('p10', '1001', 'cf10', '手机', 1),
   ('p11', '1001', 'cf11', '姓名', 2),
   ('p12', '1001', 'cf12', '编号', 3),

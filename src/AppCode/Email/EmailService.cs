@@ -64,7 +64,7 @@ namespace Com.TELMEBEX.AppCode.Email
             {
 
                 string sqlcommand = string.Empty;
-                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.SystemTable, vwhere);
+                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.Memberid, vwhere);
                 AdoClient MyGet = new AdoClient();
                 return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email");
             }

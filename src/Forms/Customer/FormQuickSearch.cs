@@ -59,7 +59,7 @@ namespace Com.TELMEBEX.Forms.Customer
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private void Select_Refresh(string code)
 		{
 			ColumnService cs = new ColumnService();
-			string dtable = PubShare.CustomerTable + PubShare.Memberid;
+			string dtable = PubShare.CustomerTable + "customer";
 			Label[] labels = { label9, label3, label1, label2, label8 };
 			string[] texts = { txtMobile.Text.Trim(), txtName.Text.Trim(), code, txtLevel.Text.Trim(), txtType.Text.Trim() };
 			string[] fields = labels.Select(l => cs.GetMapfieldName("columnname", l.Text, dtable)).ToArray();
