@@ -8,7 +8,9 @@ using System.Windows.Forms;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.TELMEBEX.AppCode;
 using Com.TELMEBEX.AppCode.Member;
+using Com.TELMEBEX.Forms;
 using MySqlConnector;
+using Xunit;
 
 namespace Shop.Tests
 {
@@ -39,6 +41,28 @@ namespace Shop.Tests
             return new DBAccess(MemberDA.DatabaseFullPath).GetDataTable(sql);
         }
 
+        /// <summary>
+        /// Shows a main window on the current local store, answering what its Load opens, and
+        /// waits until its report import has stored the two shipped definitions.
+        /// </summary>
+        public static MainForm ShowMain(out List<Form> dialogs)
+        {
+            MainForm main = new MainForm();
+            dialogs = Answer(() => main.Show());
+            WaitFor(() => Local("select count(*) from Report").Rows[0][0].ToString() == "2");
+            return main;
+        }
+
+        public static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+
         public static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
@@ -62,8 +86,11 @@ namespace Shop.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.Modal && !seen.Contains(f))
                     {
+                        // Answered from the message loop, not inside this tick, so that a window
+                        // the answer opens is answered in turn.
                         seen.Add(f);
-                        answer(f);
+                        Form window = f;
+                        window.BeginInvoke((Action)(() => answer(window)));
                     }
             };
             timer.Start();

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
@@ -6,7 +7,8 @@ using System.IO;
 namespace Com.TELMEBEX.AppCode
 {
     /// <summary>
-    /// SQLite 数据库访问。Open 后一直用同一个连接（用于事务），否则每次查询各开一个连接。
+    /// SQLite 数据库访问。Open 后一直用同一个连接（用于事务）；本线程有事务进行时，
+    /// 同一库的其他 DBAccess 也在这个事务里执行；否则每次查询各开一个连接。
     /// </summary>
     public class DBAccess
     {
@@ -20,6 +22,9 @@ namespace Com.TELMEBEX.AppCode
         private SQLiteTransaction trans;
         private List<SQLiteParameter> sqlParams = new List<SQLiteParameter>();
 
+        [ThreadStatic]
+        private static DBAccess transInThread;
+
         public DBAccess()
         {
         }
@@ -31,7 +36,8 @@ namespace Com.TELMEBEX.AppCode
 
         void SetPath(string path)
         {
-            connString = "Data Source=" + path.Replace('\\', Path.DirectorySeparatorChar);
+            // 主窗体的报表导入线程与界面线程同时写本地库：等对方释放锁，而不是立即失败
+            connString = "Data Source=" + path.Replace('\\', Path.DirectorySeparatorChar) + ";BusyTimeout=10000";
             AccessMessage = connString;
         }
 
@@ -47,51 +53,50 @@ namespace Com.TELMEBEX.AppCode
             sqlParams.Add(new SQLiteParameter(name, value));
         }
 
-        SQLiteCommand Command(string sql, SQLiteConnection c)
-        {
-            SQLiteCommand cmd = new SQLiteCommand(sql, c, trans);
-            cmd.Parameters.AddRange(sqlParams.ToArray());
-            sqlParams.Clear();
-            return cmd;
-        }
-
-        SQLiteConnection Connect()
+        /// <summary>
+        /// 持有连接（及事务）的 DBAccess，没有时为 null
+        /// </summary>
+        DBAccess Owner()
         {
             if (conn != null)
-                return conn;
-            SQLiteConnection c = new SQLiteConnection(connString);
-            c.Open();
-            return c;
+                return this;
+            return transInThread != null && transInThread.connString == connString ? transInThread : null;
+        }
+
+        T Run<T>(string sql, Func<SQLiteCommand, T> run)
+        {
+            DBAccess owner = Owner();
+            SQLiteConnection c = owner != null ? owner.conn : new SQLiteConnection(connString);
+            try
+            {
+                if (owner == null)
+                    c.Open();
+                using (SQLiteCommand cmd = new SQLiteCommand(sql, c, owner != null ? owner.trans : null))
+                {
+                    cmd.Parameters.AddRange(sqlParams.ToArray());
+                    sqlParams.Clear();
+                    return run(cmd);
+                }
+            }
+            finally
+            {
+                if (owner == null) c.Dispose();
+            }
         }
 
         public DataTable GetDataTable(string sql)
         {
-            SQLiteConnection c = Connect();
-            try
+            return Run(sql, cmd =>
             {
                 DataTable dt = new DataTable();
-                using (SQLiteCommand cmd = Command(sql, c))
-                    new SQLiteDataAdapter(cmd).Fill(dt);
+                new SQLiteDataAdapter(cmd).Fill(dt);
                 return dt;
-            }
-            finally
-            {
-                if (c != conn) c.Dispose();
-            }
+            });
         }
 
         public int ExecuteNonQuery(string sql)
         {
-            SQLiteConnection c = Connect();
-            try
-            {
-                using (SQLiteCommand cmd = Command(sql, c))
-                    return cmd.ExecuteNonQuery();
-            }
-            finally
-            {
-                if (c != conn) c.Dispose();
-            }
+            return Run(sql, cmd => cmd.ExecuteNonQuery());
         }
 
         /// <summary>
@@ -111,12 +116,14 @@ namespace Com.TELMEBEX.AppCode
         public void TransInBegin()
         {
             trans = conn.BeginTransaction();
+            transInThread = this;
         }
 
         public void TransInCommit()
         {
             trans.Commit();
             trans = null;
+            transInThread = null;
             conn.Dispose();
             conn = null;
         }
