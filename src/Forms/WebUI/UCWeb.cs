@@ -76,21 +76,10 @@ namespace Com.TELMEBEX.Forms.WebUI
         /// <param name="url"></param>  	  	
         public void OpenWindows(int swidth, int sheight, string title, string ScrollBarsEnabled, string url)
         {
-            // As NewForm.OpenWindows: one window per page, whatever its query.
-            string frmNames = WindowManager.CheckIsHaveForm(url.Split('?')[0]);
-            if (frmNames == "0")
+            // NewForm's page opening, with this control's Name on the duplicate message.
+            using (NewForm host = new NewForm { Name = this.Name })
             {
-                NewForm frm = new NewForm();
-                frm.frmUrl = url;
-                frm.Text = title;
-                frm.Name = Guid.NewGuid().ToString().Replace("-", "");
-                frm.ScrollBarsEnabled = ScrollBarsEnabled.ToUpper() == "YES";
-                WindowManager.AddControl(frm);
-            }
-            else
-            {
-                this.ShowWinMessage("所打开内容重复！", "error");
-                WindowManager.ShowControlForm(frmNames);
+                host.OpenWindows(swidth, sheight, title, ScrollBarsEnabled, url);
             }
         }
 
