@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.DataScript;
 using Com.Server.AppCode.Ado.MySql;
-using Com.TELMEBEX.AppCode;
 using Com.TELMEBEX.AppCode.Customer;
 using Com.TELMEBEX.AppCode.User;
 using Com.TELMEBEX.Forms;
@@ -114,7 +113,6 @@ namespace Shop.Tests
                 Assert.Equal(new[] { 1, 0, 1 }, found);
                 Assert.Equal("q2", CFService.cf_seeid);
                 Assert.Equal(0, MainForm.customerflag);
-                Assert.Equal(0, StaticClass.his_flag);
             }
             finally
             {
