@@ -10,25 +10,17 @@ namespace Com.TELMEBEX.AppCode
     {
         public static string IniSysFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sys.ini");
 
-        static string Conf(string section, string key)
+        /// <summary>
+        /// sys.ini 中 [section] 下 key 的值
+        /// </summary>
+        public static string Conf(string section, string key)
         {
             return new Startup().getStringConf(IniSysFilePath, section, key);
         }
 
-        public static bool IsLocalStartup
-        {
-            get { return Conf("Database", "LocalStartup") == "1"; }
-        }
-
-        public static string LocalConnString
-        {
-            get { return Conf("Database", "LocalConnString"); }
-        }
-
-        public static string RemoteConnString
-        {
-            get { return Conf("Database", "RemoteConnString"); }
-        }
+        public static readonly bool IsLocalStartup = Conf("Database", "LocalStartup") == "1";
+        public static readonly string LocalConnString = Conf("Database", "LocalConnString");
+        public static readonly string RemoteConnString = Conf("Database", "RemoteConnString");
 
         /// <summary>
         /// 当前使用的数据库连接

@@ -46,8 +46,9 @@ namespace Com.TELMEBEX.AppCode
             PropertyInfo id = typeof(T).GetProperty("Id");
             List<PropertyInfo> cols = typeof(T).GetProperties().Where(p => p != id).ToList();
             DBAccess db = new DBAccess(MemberDA.DatabaseFullPath);
-            foreach (PropertyInfo p in cols)
-                db.AddSqlParam("@" + p.Name, p.GetValue(entity, null) ?? DBNull.Value);
+            // Each command takes its parameters anew.
+            Action bind = () => cols.ForEach(p => db.AddSqlParam("@" + p.Name, p.GetValue(entity, null) ?? DBNull.Value));
+            bind();
             if (state == EntityState.Modified)
             {
                 db.AddSqlParam("@Id", id.GetValue(entity, null));
@@ -58,8 +59,7 @@ namespace Com.TELMEBEX.AppCode
             if (db.GetDataTable(string.Format("select count(*) from {0} where {1}", table,
                 string.Join(" and ", cols.Select(p => p.Name + " is @" + p.Name)))).Rows[0][0].ToString() != "0")
                 return;
-            foreach (PropertyInfo p in cols)
-                db.AddSqlParam("@" + p.Name, p.GetValue(entity, null) ?? DBNull.Value);
+            bind();
             if (id != null)
                 db.AddSqlParam("@Id", id.GetValue(entity, null) ?? Guid.NewGuid().ToString("N"));
             IEnumerable<string> names = typeof(T).GetProperties().Select(p => p.Name);

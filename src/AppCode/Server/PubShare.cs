@@ -10,9 +10,9 @@ namespace Com.Server.AppCode.Ado.MySql
     /// </summary>
     public static class PubShare
     {
-        public static string SystemTable = Conf("Database", "SystemTable");
-        public static string CustomerTable = Conf("Database", "CustomerTable");
-        public static string Memberid = Conf("Member", "Memberid");
+        public static string SystemTable = AppConfig.Conf("Database", "SystemTable");
+        public static string CustomerTable = AppConfig.Conf("Database", "CustomerTable");
+        public static string Memberid = AppConfig.Conf("Member", "Memberid");
         public static string LoginAccount = "";
 
         /// <summary>
@@ -26,11 +26,6 @@ namespace Com.Server.AppCode.Ado.MySql
         public static string CreateNewTid
         {
             get { return Guid.NewGuid().ToString("N"); }
-        }
-
-        static string Conf(string section, string key)
-        {
-            return new Startup().getStringConf(AppConfig.IniSysFilePath, section, key);
         }
 
         /// <summary>
