@@ -59,6 +59,31 @@ namespace Shop.Tests
         }
 
         [Fact]
+        public void Updating_a_customer_sets_its_own_list_fields_and_leaves_the_others()
+        {
+            Support.Exec("insert into 1001params (tid, memberid, mapfield, columnname, lists) values ('t15', '1001', 'cf15', '来源', 'A,B'), ('t16', '1001', 'cf16', '渠道', 'X,Y')");
+            string one = Save("13900000021", "甲"), two = Save("13900000022", "乙");
+            try
+            {
+                Support.Exec("update 1001customer set cf15 = 'A' where seeid in (@p0, @p1)", one, two);
+                int rows = Support.Rows("select * from 1001customer").Rows.Count;
+                PubShare.TID = one;
+                List<ColumnEntity> edit = Customer("13900000021", "甲");
+                edit.Add(new ColumnEntity { MapField = "cf15", ColumnValue = "B" });
+                Assert.True(new CFService().ExecuteCFEntity(edit, "改来源", "U"));
+
+                Assert.Equal("B", Support.Rows("select cf15 from 1001customer where seeid = @p0", one).Rows[0][0]);
+                Assert.Equal("A", Support.Rows("select cf15 from 1001customer where seeid = @p0", two).Rows[0][0]);
+                Assert.Equal(rows, Support.Rows("select * from 1001customer").Rows.Count);
+            }
+            finally
+            {
+                new CFService().deleteCustomerList("'" + one + "','" + two + "'");
+                Support.Exec("delete from 1001params where tid in ('t15', 't16')");
+            }
+        }
+
+        [Fact]
         public void Customers_are_deleted_one_at_a_time_and_as_a_list_with_their_tracks()
         {
             string one = Save("13900000011", "甲");
@@ -122,14 +147,17 @@ namespace Shop.Tests
         public void Customer_field_is_added_renamed_read_and_deleted()
         {
             ColumnService service = new ColumnService();
-            Assert.True(service.AddColumn(new ColumnEntity { Tid = "t15", Memberid = "1001", MapField = "cf15", ColumnName = "生日" }));
+            Assert.True(service.AddColumn(new ColumnEntity { Tid = "t15", Memberid = "1001", MapField = "cf15", ColumnName = "Owner's birthday" }));
             try
             {
                 Assert.Equal("cf15", service.GetMapField("t15"));
-                Assert.Equal("生日", service.GetColumnName("cf15"));
-                Assert.Equal("cf15", service.GetMapfieldName("columnname", "生日", "1001customer"));
+                Assert.Equal("Owner's birthday", service.GetColumnName("cf15"));
+                Assert.Equal("cf15", service.GetMapfieldName("columnname", "Owner's birthday", "1001customer"));
+                DataTable fields = service.GetColumnList(" where memberid = '1001'");
+                Assert.Equal("cf15", service.GetMapfieldName("columnname", "Owner's birthday", "1001customer", fields));
+                Assert.Equal("", service.GetMapfieldName("columnname", "无此字段", "1001customer", fields));
 
-                Assert.False(service.UpdateColumnAll(new ColumnEntity { MapField = "cf10", OldMapField = "cf15", ColumnName = "生日" }));
+                Assert.False(service.UpdateColumnAll(new ColumnEntity { MapField = "cf10", OldMapField = "cf15", ColumnName = "Owner's birthday" }));
                 Assert.True(service.UpdateColumnAll(new ColumnEntity { MapField = "cf16", OldMapField = "cf15", ColumnName = "纪念日" }));
                 Assert.Equal("纪念日", service.GetColumnName("cf16", "1001customer"));
                 Assert.Equal("手机", service.GetColumnName("cf10"));

@@ -184,8 +184,8 @@ namespace Com.TELMEBEX.AppCode.Customer
 
                     // （1）更新客户信息
                     string cond = string.Empty;
-                    cond = "seeid = '" + c.Seeid + "' and memberid = '" + c.Memberid + "'";
-                    if (!MyUpdate.Update(c, cond, "", "seeid,memberid,cf14"))
+                    cond = "seeid = @seeid and memberid = @memberid";
+                    if (!MyUpdate.Update(c, cond, "", "seeid,memberid,cf14", new MySqlParameter("@seeid", c.Seeid), new MySqlParameter("@memberid", c.Memberid)))
                         return false;
 
                     // （2）更新关联字段(list)
@@ -193,104 +193,103 @@ namespace Com.TELMEBEX.AppCode.Customer
                     if (list == null) return false;
 
                     int iI = 0;
-                    string where = "seeid='" + c.Seeid + "'";
-                    string checksql = "";
+                    string value = "";
                     foreach (ColumnEntity cf in list)
                     {
                         switch (cf.MapField)
                         {
-                            case "cf10": iI = 10; checksql = where + " and " + c.Cf10; break;
-                            case "cf11": iI = 11; checksql = where + " and " + c.Cf11; break;
-                            case "cf12": iI = 12; checksql = where + " and " + c.Cf12; break;
-                            case "cf13": iI = 13; checksql = where + " and " + c.Cf13; break;
-                            case "cf15": iI = 15; checksql = where + " and " + c.Cf15; break;
-                            case "cf16": iI = 16; checksql = where + " and " + c.Cf16; break;
-                            case "cf17": iI = 17; checksql = where + " and " + c.Cf17; break;
-                            case "cf18": iI = 18; checksql = where + " and " + c.Cf18; break;
-                            case "cf19": iI = 19; checksql = where + " and " + c.Cf19; break;
-                            case "cf20": iI = 20; checksql = where + " and " + c.Cf20; break;
-                            case "cf21": iI = 21; checksql = where + " and " + c.Cf21; break;
-                            case "cf22": iI = 22; checksql = where + " and " + c.Cf22; break;
-                            case "cf23": iI = 23; checksql = where + " and " + c.Cf23; break;
-                            case "cf24": iI = 24; checksql = where + " and " + c.Cf24; break;
-                            case "cf25": iI = 25; checksql = where + " and " + c.Cf25; break;
-                            case "cf26": iI = 26; checksql = where + " and " + c.Cf26; break;
-                            case "cf27": iI = 27; checksql = where + " and " + c.Cf27; break;
-                            case "cf28": iI = 28; checksql = where + " and " + c.Cf28; break;
-                            case "cf29": iI = 29; checksql = where + " and " + c.Cf29; break;
-                            case "cf30": iI = 30; checksql = where + " and " + c.Cf30; break;
-                            case "cf31": iI = 31; checksql = where + " and " + c.Cf31; break;
+                            case "cf10": iI = 10; value = c.Cf10; break;
+                            case "cf11": iI = 11; value = c.Cf11; break;
+                            case "cf12": iI = 12; value = c.Cf12; break;
+                            case "cf13": iI = 13; value = c.Cf13; break;
+                            case "cf15": iI = 15; value = c.Cf15; break;
+                            case "cf16": iI = 16; value = c.Cf16; break;
+                            case "cf17": iI = 17; value = c.Cf17; break;
+                            case "cf18": iI = 18; value = c.Cf18; break;
+                            case "cf19": iI = 19; value = c.Cf19; break;
+                            case "cf20": iI = 20; value = c.Cf20; break;
+                            case "cf21": iI = 21; value = c.Cf21; break;
+                            case "cf22": iI = 22; value = c.Cf22; break;
+                            case "cf23": iI = 23; value = c.Cf23; break;
+                            case "cf24": iI = 24; value = c.Cf24; break;
+                            case "cf25": iI = 25; value = c.Cf25; break;
+                            case "cf26": iI = 26; value = c.Cf26; break;
+                            case "cf27": iI = 27; value = c.Cf27; break;
+                            case "cf28": iI = 28; value = c.Cf28; break;
+                            case "cf29": iI = 29; value = c.Cf29; break;
+                            case "cf30": iI = 30; value = c.Cf30; break;
+                            case "cf31": iI = 31; value = c.Cf31; break;
 
-                            case "cf100": iI = 100; checksql = where + " and " + c.Cf100; break;
-                            case "cf101": iI = 101; checksql = where + " and " + c.Cf101; break;
-                            case "cf102": iI = 102; checksql = where + " and " + c.Cf102; break;
-                            case "cf103": iI = 103; checksql = where + " and " + c.Cf103; break;
-                            case "cf104": iI = 104; checksql = where + " and " + c.Cf104; break;
-                            case "cf105": iI = 105; checksql = where + " and " + c.Cf105; break;
-                            case "cf106": iI = 106; checksql = where + " and " + c.Cf106; break;
-                            case "cf107": iI = 107; checksql = where + " and " + c.Cf107; break;
-                            case "cf108": iI = 108; checksql = where + " and " + c.Cf108; break;
-                            case "cf109": iI = 109; checksql = where + " and " + c.Cf109; break;
-                            case "cf110": iI = 110; checksql = where + " and " + c.Cf110; break;
-                            case "cf111": iI = 111; checksql = where + " and " + c.Cf111; break;
-                            case "cf112": iI = 112; checksql = where + " and " + c.Cf112; break;
-                            case "cf113": iI = 113; checksql = where + " and " + c.Cf113; break;
-                            case "cf114": iI = 114; checksql = where + " and " + c.Cf114; break;
-                            case "cf115": iI = 115; checksql = where + " and " + c.Cf115; break;
-                            case "cf116": iI = 116; checksql = where + " and " + c.Cf116; break;
-                            case "cf117": iI = 117; checksql = where + " and " + c.Cf117; break;
-                            case "cf118": iI = 118; checksql = where + " and " + c.Cf118; break;
-                            case "cf119": iI = 119; checksql = where + " and " + c.Cf119; break;
-                            case "cf120": iI = 120; checksql = where + " and " + c.Cf120; break;
-                            case "cf121": iI = 121; checksql = where + " and " + c.Cf121; break;
-                            case "cf122": iI = 122; checksql = where + " and " + c.Cf122; break;
-                            case "cf123": iI = 123; checksql = where + " and " + c.Cf123; break;
-                            case "cf124": iI = 124; checksql = where + " and " + c.Cf124; break;
-                            case "cf125": iI = 125; checksql = where + " and " + c.Cf125; break;
-                            case "cf126": iI = 126; checksql = where + " and " + c.Cf126; break;
-                            case "cf127": iI = 127; checksql = where + " and " + c.Cf127; break;
-                            case "cf128": iI = 128; checksql = where + " and " + c.Cf128; break;
-                            case "cf129": iI = 129; checksql = where + " and " + c.Cf129; break;
-                            case "cf130": iI = 130; checksql = where + " and " + c.Cf130; break;
-                            case "cf131": iI = 131; checksql = where + " and " + c.Cf131; break;
+                            case "cf100": iI = 100; value = c.Cf100; break;
+                            case "cf101": iI = 101; value = c.Cf101; break;
+                            case "cf102": iI = 102; value = c.Cf102; break;
+                            case "cf103": iI = 103; value = c.Cf103; break;
+                            case "cf104": iI = 104; value = c.Cf104; break;
+                            case "cf105": iI = 105; value = c.Cf105; break;
+                            case "cf106": iI = 106; value = c.Cf106; break;
+                            case "cf107": iI = 107; value = c.Cf107; break;
+                            case "cf108": iI = 108; value = c.Cf108; break;
+                            case "cf109": iI = 109; value = c.Cf109; break;
+                            case "cf110": iI = 110; value = c.Cf110; break;
+                            case "cf111": iI = 111; value = c.Cf111; break;
+                            case "cf112": iI = 112; value = c.Cf112; break;
+                            case "cf113": iI = 113; value = c.Cf113; break;
+                            case "cf114": iI = 114; value = c.Cf114; break;
+                            case "cf115": iI = 115; value = c.Cf115; break;
+                            case "cf116": iI = 116; value = c.Cf116; break;
+                            case "cf117": iI = 117; value = c.Cf117; break;
+                            case "cf118": iI = 118; value = c.Cf118; break;
+                            case "cf119": iI = 119; value = c.Cf119; break;
+                            case "cf120": iI = 120; value = c.Cf120; break;
+                            case "cf121": iI = 121; value = c.Cf121; break;
+                            case "cf122": iI = 122; value = c.Cf122; break;
+                            case "cf123": iI = 123; value = c.Cf123; break;
+                            case "cf124": iI = 124; value = c.Cf124; break;
+                            case "cf125": iI = 125; value = c.Cf125; break;
+                            case "cf126": iI = 126; value = c.Cf126; break;
+                            case "cf127": iI = 127; value = c.Cf127; break;
+                            case "cf128": iI = 128; value = c.Cf128; break;
+                            case "cf129": iI = 129; value = c.Cf129; break;
+                            case "cf130": iI = 130; value = c.Cf130; break;
+                            case "cf131": iI = 131; value = c.Cf131; break;
 
-                            case "cf200": iI = 200; checksql = where + " and " + c.Cf200; break;
-                            case "cf201": iI = 201; checksql = where + " and " + c.Cf201; break;
-                            case "cf202": iI = 202; checksql = where + " and " + c.Cf202; break;
-                            case "cf203": iI = 203; checksql = where + " and " + c.Cf203; break;
-                            case "cf204": iI = 204; checksql = where + " and " + c.Cf204; break;
-                            case "cf205": iI = 205; checksql = where + " and " + c.Cf205; break;
-                            case "cf206": iI = 206; checksql = where + " and " + c.Cf206; break;
-                            case "cf207": iI = 207; checksql = where + " and " + c.Cf207; break;
-                            case "cf208": iI = 208; checksql = where + " and " + c.Cf208; break;
-                            case "cf209": iI = 209; checksql = where + " and " + c.Cf209; break;
-                            case "cf210": iI = 210; checksql = where + " and " + c.Cf210; break;
-                            case "cf211": iI = 211; checksql = where + " and " + c.Cf211; break;
-                            case "cf212": iI = 212; checksql = where + " and " + c.Cf212; break;
-                            case "cf213": iI = 213; checksql = where + " and " + c.Cf213; break;
-                            case "cf214": iI = 214; checksql = where + " and " + c.Cf214; break;
-                            case "cf215": iI = 215; checksql = where + " and " + c.Cf215; break;
-                            case "cf216": iI = 216; checksql = where + " and " + c.Cf216; break;
-                            case "cf217": iI = 217; checksql = where + " and " + c.Cf217; break;
-                            case "cf218": iI = 218; checksql = where + " and " + c.Cf218; break;
-                            case "cf219": iI = 219; checksql = where + " and " + c.Cf219; break;
-                            case "cf220": iI = 220; checksql = where + " and " + c.Cf220; break;
-                            case "cf221": iI = 221; checksql = where + " and " + c.Cf221; break;
-                            case "cf222": iI = 222; checksql = where + " and " + c.Cf222; break;
-                            case "cf223": iI = 223; checksql = where + " and " + c.Cf223; break;
-                            case "cf224": iI = 224; checksql = where + " and " + c.Cf224; break;
-                            case "cf225": iI = 225; checksql = where + " and " + c.Cf225; break;
-                            case "cf226": iI = 226; checksql = where + " and " + c.Cf226; break;
-                            case "cf227": iI = 227; checksql = where + " and " + c.Cf227; break;
-                            case "cf228": iI = 228; checksql = where + " and " + c.Cf228; break;
-                            case "cf229": iI = 229; checksql = where + " and " + c.Cf229; break;
-                            case "cf230": iI = 230; checksql = where + " and " + c.Cf230; break;
-                            case "cf231": iI = 231; checksql = where + " and " + c.Cf231; break;
+                            case "cf200": iI = 200; value = c.Cf200; break;
+                            case "cf201": iI = 201; value = c.Cf201; break;
+                            case "cf202": iI = 202; value = c.Cf202; break;
+                            case "cf203": iI = 203; value = c.Cf203; break;
+                            case "cf204": iI = 204; value = c.Cf204; break;
+                            case "cf205": iI = 205; value = c.Cf205; break;
+                            case "cf206": iI = 206; value = c.Cf206; break;
+                            case "cf207": iI = 207; value = c.Cf207; break;
+                            case "cf208": iI = 208; value = c.Cf208; break;
+                            case "cf209": iI = 209; value = c.Cf209; break;
+                            case "cf210": iI = 210; value = c.Cf210; break;
+                            case "cf211": iI = 211; value = c.Cf211; break;
+                            case "cf212": iI = 212; value = c.Cf212; break;
+                            case "cf213": iI = 213; value = c.Cf213; break;
+                            case "cf214": iI = 214; value = c.Cf214; break;
+                            case "cf215": iI = 215; value = c.Cf215; break;
+                            case "cf216": iI = 216; value = c.Cf216; break;
+                            case "cf217": iI = 217; value = c.Cf217; break;
+                            case "cf218": iI = 218; value = c.Cf218; break;
+                            case "cf219": iI = 219; value = c.Cf219; break;
+                            case "cf220": iI = 220; value = c.Cf220; break;
+                            case "cf221": iI = 221; value = c.Cf221; break;
+                            case "cf222": iI = 222; value = c.Cf222; break;
+                            case "cf223": iI = 223; value = c.Cf223; break;
+                            case "cf224": iI = 224; value = c.Cf224; break;
+                            case "cf225": iI = 225; value = c.Cf225; break;
+                            case "cf226": iI = 226; value = c.Cf226; break;
+                            case "cf227": iI = 227; value = c.Cf227; break;
+                            case "cf228": iI = 228; value = c.Cf228; break;
+                            case "cf229": iI = 229; value = c.Cf229; break;
+                            case "cf230": iI = 230; value = c.Cf230; break;
+                            case "cf231": iI = 231; value = c.Cf231; break;
 
                         }
 
                         // 检查并更新关联字体参数表
-                        if (string.IsNullOrEmpty(ConvertJsonCF(lobject.GetMygjztEntityData("cf" + cf.MapField.Substring(2, 2)), "none")))
+                        if (string.IsNullOrEmpty(ConvertJsonCF(lobject.GetMygjztEntityData("cf" + cf.MapField.Substring(2)), "none")))
                         {
                             sqlcommand = string.Format("update {1}customer set {0} = '' where memberid = '{2}';",
                                 cf.MapField, PubShare.CustomerTable,
@@ -298,25 +297,23 @@ namespace Com.TELMEBEX.AppCode.Customer
                         }
                         else
                         {
-                            if (c.Seeid.Length > 0 && !PubShare.IsExsited_FeildVal(PubShare.Memberid, PubShare.CustomerTable, cf.MapField, iI))
+                            // 没有编号的客户才新增一行，已有的客户更新其本行（本次未带该字段时保留原值）
+                            if (c.Seeid.Length == 0 && !PubShare.IsExsited_FeildVal(PubShare.Memberid, PubShare.CustomerTable, cf.MapField, iI))
                             {
-                                sqlcommand = string.Format("insert into {1}customer ({0},memberid) values ({2},'{3}');",
-                                                                cf.MapField, PubShare.CustomerTable,
-                                                                checksql,
-                                                                PubShare.Memberid);
+                                sqlcommand = string.Format("insert into {1}customer ({0},memberid) values (@value,@memberid);",
+                                                                cf.MapField, PubShare.CustomerTable);
                             }
                             else
                             {
-                                sqlcommand = string.Format("update {1}customer set {0} = {2} " +
-                                                            "where memberid = '{3}' and seeid = '{4}';",
-                                                            cf.MapField, PubShare.CustomerTable,
-                                                            checksql,
-                                                            PubShare.Memberid, c.Seeid);
+                                sqlcommand = string.Format("update {1}customer set {0} = coalesce(@value, {0}) " +
+                                                            "where memberid = @memberid and seeid = @seeid;",
+                                                            cf.MapField, PubShare.CustomerTable);
                             }
                         }
 
                         // 执行更新数据
-                        MyUpdate.ExecuteScalar(sqlcommand);
+                        MyUpdate.ExecuteScalar(sqlcommand, new MySqlParameter("@value", value),
+                            new MySqlParameter("@memberid", PubShare.Memberid), new MySqlParameter("@seeid", c.Seeid));
                     }
                 }
                 else
@@ -374,8 +371,8 @@ namespace Com.TELMEBEX.AppCode.Customer
 
                 AdoClient MyAdd = new AdoClient();
                 int result;
-                string cond = "nickname = '" + c.Nickname + "'";
-                result = MyAdd.GetTableRowCount(PubShare.CustomerTable, cond);
+                string cond = "nickname = @nickname";
+                result = MyAdd.GetTableRowCount(PubShare.CustomerTable + "customer", cond, new MySqlParameter("@nickname", c.Nickname));
 
                 // 检查是否已存在客户昵称
                 if (result <= 0)
@@ -432,19 +429,19 @@ namespace Com.TELMEBEX.AppCode.Customer
 
                         DataBase.Instance.ScanAt<Com.Server.AppCode.Common.ConfigEntity.DataBase>(0);
 
-                        if (mygjzt.GetMygjztEntityData("cf" + cf.MapField.Substring(2, 2)).Equals(""))
+                        if (mygjzt.GetMygjztEntityData("cf" + cf.MapField.Substring(2)).Equals(""))
                         {
                             sqlcommand = String.Format("update {1}customer set {0} = '' where memberid = '{2}';", cf.MapField, PubShare.CustomerTable, PubShare.Memberid);
                         }
                         else
                         {
-                            sqlcommand = String.Format("update {1}customer set {0} = '{2}' where memberid = '{3}' and nickname = '{4}';",
+                            sqlcommand = String.Format("update {1}customer set {0} = @value where memberid = '{2}' and nickname = @nickname;",
                                     cf.MapField, PubShare.CustomerTable,
-                        mygjzt.GetMygjztEntityData(Int32.Parse(cf.MapField.Substring(2, 1))),
-                            PubShare.Memberid, c.Nickname);
+                            PubShare.Memberid);
                         }
 
-                        MyAdd.ExecuteScalar(sqlcommand);
+                        MyAdd.ExecuteScalar(sqlcommand, new MySqlParameter("@value", mygjzt.GetMygjztEntityData(Int32.Parse(cf.MapField.Substring(2))).ToString()),
+                            new MySqlParameter("@nickname", c.Nickname));
                     }
                 }
                 else return false;
@@ -466,8 +463,8 @@ namespace Com.TELMEBEX.AppCode.Customer
 
                 AdoClient MyAdd = new AdoClient();
                 int result;
-                string cond = "nickname = '" + c.Nickname + "'";
-                result = MyAdd.GetTableRowCount(PubShare.CustomerTable, cond);
+                string cond = "nickname = @nickname";
+                result = MyAdd.GetTableRowCount(PubShare.CustomerTable + "customer", cond, new MySqlParameter("@nickname", c.Nickname));
 
                 // 检查是否已存在客户昵称
                 if (result <= 0)
@@ -514,19 +511,19 @@ namespace Com.TELMEBEX.AppCode.Customer
 
                         }
 
-                        if (mygjzt.GetMygjztEntityData("cf" + cf.MapField.Substring(2, 2)).Equals(""))
+                        if (mygjzt.GetMygjztEntityData("cf" + cf.MapField.Substring(2)).Equals(""))
                         {
                             sqlcommand = String.Format("update {1}customer set {0} = '' where memberid = '{2}';", cf.MapField, PubShare.CustomerTable, PubShare.Memberid);
                         }
                         else
                         {
-                            sqlcommand = String.Format("update {1}customer set {0} = '{2}' where memberid = '{3}' and nickname = '{4}';",
+                            sqlcommand = String.Format("update {1}customer set {0} = @value where memberid = '{2}' and nickname = @nickname;",
                                     cf.MapField, PubShare.CustomerTable,
-                                        mygjzt.GetMygjztEntityData(Int32.Parse(cf.MapField.Substring(2, 1))),
-                                            PubShare.Memberid, c.Nickname);
+                                            PubShare.Memberid);
                         }
 
-                        MyAdd.ExecuteScalar(sqlcommand);
+                        MyAdd.ExecuteScalar(sqlcommand, new MySqlParameter("@value", mygjzt.GetMygjztEntityData(Int32.Parse(cf.MapField.Substring(2))).ToString()),
+                            new MySqlParameter("@nickname", c.Nickname));
                     }
                 }
                 else return false;
@@ -548,11 +545,11 @@ namespace Com.TELMEBEX.AppCode.Customer
             try
             {
                 string sqlcommand = string.Empty;
-                sqlcommand = String.Format(@"delete from {0}customer where seeid = '{1}' and memberid = '{2}';"
-                                            + @" delete from {0}customer_track where seeid = '{1}' and memberid = '{2}';",
-                                            PubShare.CustomerTable, seeid, PubShare.Memberid);
+                sqlcommand = String.Format(@"delete from {0}customer where seeid = @seeid and memberid = '{1}';"
+                                            + @" delete from {0}customer_track where seeid = @seeid and memberid = '{1}';",
+                                            PubShare.CustomerTable, PubShare.Memberid);
 
-                ret = DataBase.Instance.Command.ExecuteNonQuery(sqlcommand);
+                ret = DataBase.Instance.Command.ExecuteNonQuery(sqlcommand, new MySqlParameter("@seeid", seeid));
             }
             catch
             { }
@@ -584,10 +581,10 @@ namespace Com.TELMEBEX.AppCode.Customer
         #endregion
 
         #region 客户资料关键字相关
-        // 客户资料中json_cf(font*make)的格式转换
+        // 关联字段的列表项连成一串（逗号分隔），没有列表项时为空串
         private string ConvertJsonCF(DataTable dt, string nouse)
         {
-            return "";
+            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         public string GetOtherthing()

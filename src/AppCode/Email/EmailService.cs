@@ -64,9 +64,9 @@ namespace Com.TELMEBEX.AppCode.Email
             {
 
                 string sqlcommand = string.Empty;
-                sqlcommand = String.Format(@" select * from {0}mail where id='{1}' ", PubShare.Memberid, vwhere);
+                sqlcommand = String.Format(@" select * from {0}mail where id=@id ", PubShare.Memberid);
                 AdoClient MyGet = new AdoClient();
-                return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email");
+                return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email", new MySqlParameter("@id", vwhere));
             }
             catch
             {

@@ -124,7 +124,8 @@ namespace Com.TELMEBEX.AppCode.Notice
             try
             {
                 AdoClient MyUpdate = new AdoClient();
-                MyUpdate.Update(objNoticeEntity, "seeid = '" + tid + "' and memberid = '" + PubShare.Memberid + "'");
+                MyUpdate.Update(objNoticeEntity, "seeid = @seeid and memberid = @memberid", "", "",
+                    new MySqlParameter("@seeid", tid), new MySqlParameter("@memberid", PubShare.Memberid));
 
                 return true;
             }

@@ -70,7 +70,7 @@ namespace Com.Server.AppCode.Ado.MySql.Opt
         /// <summary>
         /// 更新 where 条件的行；fields 不为空时只更新这些列，exceptFields 中的列不更新
         /// </summary>
-        public bool Update(object entity, string where, string fields = "", string exceptFields = "")
+        public bool Update(object entity, string where, string fields = "", string exceptFields = "", params MySqlParameter[] ps)
         {
             string table = PubShare.TableName(entity.GetType());
             string[] only = fields.ToLower().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
@@ -79,8 +79,8 @@ namespace Com.Server.AppCode.Ado.MySql.Opt
             if (values.Count == 0)
                 return false;
             string sql = string.Format("update {0} set {1} where {2}", table,
-                string.Join(",", values.Select(v => v.Key + " = @" + v.Key)), where);
-            Execute(sql, values.Select(v => new MySqlParameter("@" + v.Key, v.Value)).ToArray());
+                string.Join(",", values.Select(v => v.Key + " = @set_" + v.Key)), where);
+            Execute(sql, values.Select(v => new MySqlParameter("@set_" + v.Key, v.Value)).Concat(ps).ToArray());
             return true;
         }
 
@@ -90,22 +90,22 @@ namespace Com.Server.AppCode.Ado.MySql.Opt
         }
 
         /// <summary>
-        /// (sql, 表名) 或 (表, " where ...")
+        /// (sql, 表名) 或 (表, " where ...")；ps 为语句中的参数
         /// </summary>
-        public DataTable GetDataTable(string sqlOrTable, string nameOrWhere)
+        public DataTable GetDataTable(string sqlOrTable, string nameOrWhere, params MySqlParameter[] ps)
         {
             if (sqlOrTable.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
             {
-                DataTable dt = Query(sqlOrTable);
+                DataTable dt = Query(sqlOrTable, ps);
                 dt.TableName = nameOrWhere;
                 return dt;
             }
-            return GetDataTable(sqlOrTable, nameOrWhere, sqlOrTable);
+            return GetDataTable(sqlOrTable, nameOrWhere, sqlOrTable, ps);
         }
 
-        public DataTable GetDataTable(string table, string where, string name)
+        public DataTable GetDataTable(string table, string where, string name, params MySqlParameter[] ps)
         {
-            DataTable dt = Query("select * from " + table + " " + where);
+            DataTable dt = Query("select * from " + table + " " + where, ps);
             dt.TableName = name;
             return dt;
         }
@@ -113,22 +113,23 @@ namespace Com.Server.AppCode.Ado.MySql.Opt
         /// <summary>
         /// 第一行 field 列的值，没有行时为空串
         /// </summary>
-        public string GetTableValue(string table, string where, string field, int dbType = 0)
+        public string GetTableValue(string table, string where, string field, int dbType = 0, params MySqlParameter[] ps)
         {
-            DataTable dt = Query("select " + field + " from " + table + " " + where);
+            DataTable dt = Query("select " + field + " from " + table + " " + where, ps);
             return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
         }
 
-        public int GetTableRowCount(string table, string where)
+        public int GetTableRowCount(string table, string where, params MySqlParameter[] ps)
         {
-            return Convert.ToInt32(Query("select count(*) from " + table + " where " + where).Rows[0][0]);
+            return Convert.ToInt32(Query("select count(*) from " + table + " where " + where, ps).Rows[0][0]);
         }
 
-        public object ExecuteScalar(string sql)
+        public object ExecuteScalar(string sql, params MySqlParameter[] ps)
         {
             using (MySqlConnection conn = Open())
             using (MySqlCommand cmd = new MySqlCommand(sql, conn))
             {
+                cmd.Parameters.AddRange(ps);
                 return cmd.ExecuteScalar();
             }
         }
@@ -138,9 +139,9 @@ namespace Com.Server.AppCode.Ado.MySql.Opt
             Execute(sql);
         }
 
-        public void DeleteSysparam(string sql)
+        public void DeleteSysparam(string sql, params MySqlParameter[] ps)
         {
-            Execute(sql);
+            Execute(sql, ps);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using Com.Server.AppCode.Ado.MySql.Opt;
+using MySqlConnector;
 
 namespace Com.Server.AppCode.Common.ConfigEntity
 {
@@ -42,9 +43,9 @@ namespace Com.Server.AppCode.Common.ConfigEntity
         /// <summary>
         /// 执行语句，有行受影响时为 true
         /// </summary>
-        public bool ExecuteNonQuery(string sql)
+        public bool ExecuteNonQuery(string sql, params MySqlParameter[] ps)
         {
-            return new AdoClient().Execute(sql) > 0;
+            return new AdoClient().Execute(sql, ps) > 0;
         }
     }
 }

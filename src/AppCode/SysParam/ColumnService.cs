@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.Linq;
 using Com.Server.AppCode.Ado.MySql.Opt;
 using Com.Server.AppCode.Ado.MySql;
 using Com.Server.AppCode.Rule;
 using Com.TELMEBEX.AppCode.FtpWeb;
+using MySqlConnector;
 
 namespace Com.TELMEBEX.AppCode.SysParam
 {
@@ -14,24 +16,24 @@ namespace Com.TELMEBEX.AppCode.SysParam
         public string GetMapField(string tid)
         {
             AdoClient MyGet = new AdoClient();
-            string vwhere = " where tid = '" + tid + "'";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + "params", vwhere, "mapfield", 2);
+            string vwhere = " where tid = @tid";
+            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + "params", vwhere, "mapfield", 2, new MySqlParameter("@tid", tid));
 
             return vMapField;
         }
         public string GetColumnValue(string mapfield)
         {
             AdoClient MyGet = new AdoClient();
-            string condition = @" where mapfield = '" + mapfield + "' and cast(tableid as signed)=1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "inputtype");
+            string condition = @" where mapfield = @mapfield and cast(tableid as signed)=1";
+            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "inputtype", 0, new MySqlParameter("@mapfield", mapfield));
             return vMapField;
         }
 
         public string GetAlignMent(string mapfield)
         {
             AdoClient MyGet = new AdoClient();
-            string condition = @" where mapfield = '" + mapfield + "' and cast(tableid as signed) = 1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params",condition, "alignment");
+            string condition = @" where mapfield = @mapfield and cast(tableid as signed) = 1";
+            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params",condition, "alignment", 0, new MySqlParameter("@mapfield", mapfield));
             return vMapField;
         }
 
@@ -39,8 +41,8 @@ namespace Com.TELMEBEX.AppCode.SysParam
         public string GetColumnName(string mapfield)
         {
             AdoClient MyGet = new AdoClient();
-            string condition = @" where mapfield = '" + mapfield + "' and cast(tableid as signed)=1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname");
+            string condition = @" where mapfield = @mapfield and cast(tableid as signed)=1";
+            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0, new MySqlParameter("@mapfield", mapfield));
             return vMapField;
         }
 
@@ -48,9 +50,10 @@ namespace Com.TELMEBEX.AppCode.SysParam
         public string GetColumnName(string mapfield,string dtable)
         {
             AdoClient MyGet = new AdoClient();
-            string condition = @" where mapfield = '" + mapfield + "' and "
-                                + " char_length('" + dtable + "') - char_length(memberid)=INSTR(reverse('" + dtable + "'),reverse(memberid))-1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname");
+            string condition = @" where mapfield = @mapfield and "
+                                + " char_length(@dtable) - char_length(memberid)=INSTR(reverse(@dtable),reverse(memberid))-1";
+            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0,
+                new MySqlParameter("@mapfield", mapfield), new MySqlParameter("@dtable", dtable));
             return vMapField;
         }
 
@@ -58,9 +61,10 @@ namespace Com.TELMEBEX.AppCode.SysParam
         public DataTable GetColumnRecord(string mapfield,string dtable)
         {
             AdoClient MyGet = new AdoClient();
-            string condition = @" where mapfield = '" + mapfield + "' and tableid = '1' "
-                                + " and char_length('" + dtable + "') - char_length(memberid)=INSTR(reverse('" + dtable + "'),reverse(memberid))-1" ;
-            DataTable dtc = MyGet.GetDataTable(PubShare.SystemTable + @"params", condition);
+            string condition = @" where mapfield = @mapfield and tableid = '1' "
+                                + " and char_length(@dtable) - char_length(memberid)=INSTR(reverse(@dtable),reverse(memberid))-1" ;
+            DataTable dtc = MyGet.GetDataTable(PubShare.SystemTable + @"params", condition,
+                new MySqlParameter("@mapfield", mapfield), new MySqlParameter("@dtable", dtable));
 
             return dtc;
         }
@@ -111,17 +115,17 @@ namespace Com.TELMEBEX.AppCode.SysParam
         {
             try
             {
-                string cond = " where mapfield = '" + columnEntity.MapField + "' and memberid='" + PubShare.Memberid + "'";
+                string cond = " where mapfield = @mapfield and memberid='" + PubShare.Memberid + "'";
                 AdoClient MyGet = new AdoClient();
-                DataTable dt = MyGet.GetDataTable(PubShare.SystemTable  + @"params", cond);
+                DataTable dt = MyGet.GetDataTable(PubShare.SystemTable  + @"params", cond, new MySqlParameter("@mapfield", columnEntity.MapField));
 
                 if (dt.Rows.Count > 0 && columnEntity.MapField != columnEntity.OldMapField && columnEntity.MapField.Length > 0)
                     return false;
 
 
                 AdoClient MyUpdate = new AdoClient();
-                string strwhere = "mapfield = '" + columnEntity.OldMapField + "'";
-                MyUpdate.Update(columnEntity, strwhere);
+                string strwhere = "mapfield = @oldmapfield";
+                MyUpdate.Update(columnEntity, strwhere, "", "", new MySqlParameter("@oldmapfield", columnEntity.OldMapField));
 
                 return true;
             }
@@ -137,8 +141,8 @@ namespace Com.TELMEBEX.AppCode.SysParam
             try
             {
                 AdoClient MyUpdate = new AdoClient();
-                string strwhere = @"tid = '" + columnEntity.Tid + "'";
-                MyUpdate.Update(columnEntity, strwhere,"","tableid,mapfield,lists");
+                string strwhere = @"tid = @tid";
+                MyUpdate.Update(columnEntity, strwhere,"","tableid,mapfield,lists", new MySqlParameter("@tid", columnEntity.Tid));
 
                 return true;
             }
@@ -155,13 +159,12 @@ namespace Com.TELMEBEX.AppCode.SysParam
             {
                 AdoClient MyDelete = new AdoClient();
 
-                string delsql = String.Format(@" delete from {0}params where mapfield = '{1}' "
-                                                 + " and char_length('" + dtable + "') - char_length(memberid)=INSTR(reverse('" + dtable + "'),reverse(memberid))-1",
-                                                 PubShare.SystemTable,
-                                                 mapfield
+                string delsql = String.Format(@" delete from {0}params where mapfield = @mapfield "
+                                                 + " and char_length(@dtable) - char_length(memberid)=INSTR(reverse(@dtable),reverse(memberid))-1",
+                                                 PubShare.SystemTable
                                                );
 
-                MyDelete.DeleteSysparam(delsql);
+                MyDelete.DeleteSysparam(delsql, new MySqlParameter("@mapfield", mapfield), new MySqlParameter("@dtable", dtable));
                 return true;
             }
             catch
@@ -181,14 +184,15 @@ namespace Com.TELMEBEX.AppCode.SysParam
 
             if (columnname=="tableid")
             {
-                string condition = @" where  columnname='"+columnvalue+"'";
-                mapfield = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "mapfield");
+                string condition = @" where  columnname=@columnvalue";
+                mapfield = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "mapfield", 0, new MySqlParameter("@columnvalue", columnvalue));
             }
             else
             {
-                string condition = @" where tableid = '1' and columnname='" + columnvalue + "'"
-                                    + @" and char_length('" + dtable + "') - char_length(memberid) = INSTR(reverse('" + dtable + "'),reverse(memberid))-1";
-                mapfield = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "mapfield");
+                string condition = @" where tableid = '1' and columnname=@columnvalue"
+                                    + @" and char_length(@dtable) - char_length(memberid) = INSTR(reverse(@dtable),reverse(memberid))-1";
+                mapfield = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "mapfield", 0,
+                    new MySqlParameter("@columnvalue", columnvalue), new MySqlParameter("@dtable", dtable));
             }
 
             return mapfield;
@@ -201,15 +205,15 @@ namespace Com.TELMEBEX.AppCode.SysParam
 
             if (columnname == "tableid")
             {
-                string condition = @" columnname='" + columnvalue + "'";
-                dr = dt.Select(condition)[0];
-                mapfield = dr["mapfield"].ToString();
+                string condition = @" columnname='" + columnvalue.Replace("'", "''") + "'";
+                dr = dt.Select(condition).FirstOrDefault();
+                mapfield = dr != null ? dr["mapfield"].ToString() : "";
             }
             else
             {
-                string condition = @"tableid = '1' and columnname='" + columnvalue + "'";
-                dr = dt.Select(condition)[0];
-                mapfield = dr["mapfield"].ToString();
+                string condition = @"tableid = '1' and columnname='" + columnvalue.Replace("'", "''") + "'";
+                dr = dt.Select(condition).FirstOrDefault();
+                mapfield = dr != null ? dr["mapfield"].ToString() : "";
             }
 
             return mapfield;
