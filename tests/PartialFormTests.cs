@@ -1,6 +1,9 @@
 using System.Windows.Forms;
 using Com.PrintUtil;
+using Com.TELMEBEX.Forms.Customer;
 using Com.TELMEBEX.Forms.Member;
+using Com.TELMEBEX.Forms.NewSys;
+using Com.TELMEBEX.Forms.Salerecord;
 using Xunit;
 
 namespace Shop.Tests
@@ -32,6 +35,31 @@ namespace Shop.Tests
             finally
             {
                 Support.Exec("delete from 1001personer");
+            }
+        }
+
+        [Fact]
+        public void Forms_are_released_when_disposed()
+        {
+            foreach (Form form in new Form[] { new FormMemberSal(), new FormPatchExplorer(), new FormMove(), new FormSelectCustomers() })
+            {
+                form.Dispose();
+                Assert.True(form.IsDisposed, form.Name);
+            }
+        }
+
+        [Fact]
+        public void Grade_search_shows_its_submit_and_cancel_buttons()
+        {
+            using (FormGradeSearch form = new FormGradeSearch())
+            {
+                form.Show();
+                foreach (string name in new[] { "btnSubmit", "btnCancel" })
+                {
+                    Button button = Support.Field<Button>(form, name);
+                    Assert.Same(form, button.FindForm());
+                    Assert.True(button.Visible, name);
+                }
             }
         }
 

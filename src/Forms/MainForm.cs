@@ -243,10 +243,9 @@ namespace Com.TELMEBEX.Forms
 			        try   
 			        {   
 			            IPAddress[] addressList = Dns.GetHostAddresses(localN);
-			            // Only the first resolved address is compared, as an exact string. A
-			            // machine whose list starts with another entry, such as an IPv6 address,
-			            // counts as a secondary server.
-			            localIP=addressList[0].ToString();  
+			            // Each resolved address is compared, as an exact string, so a list that
+			            // starts with another entry, such as an IPv6 address, still matches.
+			            localIP=Array.Exists(addressList, a => a.ToString() == dbip) ? dbip : addressList[0].ToString();  
 			            
 			            if (localIP != dbip)
 			            {

@@ -28,6 +28,11 @@ namespace Com.TELMEBEX.Forms.Help
 		/// disposed; otherwise, false.</param>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 		#endregion
 

@@ -61,6 +61,11 @@ namespace Com.TELMEBEX.Forms.NewSys
 		public static string mapfields;
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 		private void InitializeComponent()
 		{

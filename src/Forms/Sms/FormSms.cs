@@ -185,6 +185,10 @@ namespace Com.TELMEBEX.Forms.Sms
 		}
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 		/// <summary>
