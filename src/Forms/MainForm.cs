@@ -456,7 +456,6 @@ namespace Com.TELMEBEX.Forms
 			// CardId must be set before ShowDialog. The dialog is modal, so this handler waits
 			// until it closes.
 			FormPassword fpassword=new FormPassword();
-			UserInfoService ifur1=new UserInfoService();
 			fpassword.CardId=Login.CardId;
 			fpassword.ShowDialog();
 		}
@@ -558,7 +557,7 @@ namespace Com.TELMEBEX.Forms
 			// The layout comes from the style registered for "销售信息表". When its StyleSheet has no
 			// Id, "sale.xml" is used instead.
 			ReportService rs=new ReportService();
-      	  	ReportEntity re=new ReportEntity();
+      	  	ReportEntity re;
 			this.Cursor=Cursors.WaitCursor;
 			StyleXmlPathTService sps=new StyleXmlPathTService();
 			StyleSheetService ssbs=new StyleSheetService();
@@ -583,7 +582,7 @@ namespace Com.TELMEBEX.Forms
 			// Same lookup as above for "销售统计表", falling back to "salestatistics.xml". The cursor
 			// is not changed here.
 			ReportService rs=new ReportService();
-      	  	ReportEntity re=new ReportEntity();
+      	  	ReportEntity re;
 			StyleXmlPathTService sps=new StyleXmlPathTService();
 			StyleSheetService ssbs=new StyleSheetService();
 			StyleXmlPathTEntity rit=sps.SelectOne("销售统计表");
@@ -690,11 +689,11 @@ namespace Com.TELMEBEX.Forms
 			{
 				if (AppConfig.IsLocalStartup)
 				{
-				    this.tslConnString.Text=AppConfig.RemoteConnString.ToString();
+				    this.tslConnString.Text=AppConfig.RemoteConnString;
 				}
 				else
 				{ 
-				    this.tslConnString.Text=AppConfig.LocalConnString.ToString();
+				    this.tslConnString.Text=AppConfig.LocalConnString;
 				}
 			}
 	        if (this.tslConnString.Text.Trim()!="")
@@ -722,8 +721,7 @@ namespace Com.TELMEBEX.Forms
 	        	 }
 			  }
 			int  number=0;
-			string aa = DBAccess.AccessMessage;
-		    IAsyncResult ar =  new  MainFormInvokeObj(aa).RealConnections(out number);
+		    new MainFormInvokeObj(DBAccess.AccessMessage).RealConnections(out number);
 		    // A count of 0 leaves the previous text in place.
 		    if (number!=0)
 			{

@@ -1,8 +1,0 @@
-using Com.Server.AppCode.Rule;
-
-namespace Com.TELMEBEX.AppCode.SysParam
-{
-    public class UserInfoService : BusinessRule
-    {
-    }
-}
