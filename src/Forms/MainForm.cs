@@ -277,12 +277,12 @@ namespace Com.TELMEBEX.Forms
 			{
 			SeriesService ss=new SeriesService();
 			SeriesSetService sss=new SeriesSetService();
-			RecordService asrrs=new RecordService();
-			RecordSetService arsss=new RecordSetService();
+			RecordService rs=new RecordService();
+			RecordSetService rss=new RecordSetService();
 			List<SeriesEntity> sls=ss.SelectAll();
 			List<SeriesSetEntity> slss=sss.SelectAll();
-			List<RecordEntity> rls=asrrs.SelectAll();
-			List<RecordSetEntity> rlss=arsss.SelectAll();
+			List<RecordEntity> rls=rs.SelectAll();
+			List<RecordSetEntity> rlss=rss.SelectAll();
 			foreach (RecordEntity re in rls)
 			{
 				// Records whose IsPointByseries is not "否" are expanded into SeriesSetEntity rows.
@@ -297,8 +297,8 @@ namespace Com.TELMEBEX.Forms
 						{
 							SeriesService sers=new SeriesService();
 							SeriesSetService slsets=new SeriesSetService();
-							List<SeriesEntity> beries=sers.SelectList(re.BelongsBrand.Trim());
-							foreach (SeriesEntity ser in beries)
+							List<SeriesEntity> brandSeries=sers.SelectList(re.BelongsBrand.Trim());
+							foreach (SeriesEntity ser in brandSeries)
 							{
 								SeriesSetEntity li=new SeriesSetEntity();
 								li.SeriesId=ser.Id;
@@ -307,14 +307,14 @@ namespace Com.TELMEBEX.Forms
 							}
 							
 							re.IsPointByseriesset="否";
-							asrrs.Save(EntityState.Modified, re);
+							rs.Save(EntityState.Modified, re);
 						}
 						else
 						{
 							SeriesService sers=new SeriesService();
 							SeriesSetService slsets=new SeriesSetService();
-							List<SeriesEntity> beries=sers.SelectList(re.BelongsBrand.Trim());
-							foreach (SeriesEntity se in beries)
+							List<SeriesEntity> brandSeries=sers.SelectList(re.BelongsBrand.Trim());
+							foreach (SeriesEntity se in brandSeries)
 							{
 								if (re.IsPointByseriesset.Trim()==se.Name.Trim())
 								{
@@ -326,7 +326,7 @@ namespace Com.TELMEBEX.Forms
 							}
 							
 							re.IsPointByseriesset="否";
-							asrrs.Save(EntityState.Modified, re);
+							rs.Save(EntityState.Modified, re);
 						}
 					}
 					else
@@ -339,7 +339,7 @@ namespace Com.TELMEBEX.Forms
 						  if (re.IsPointByseries.Trim()==se.Name)
 						  {
 						   re.IsPointByseriesset=se.Id.Trim();
-			               asrrs.Save(EntityState.Modified, re);
+			               rs.Save(EntityState.Modified, re);
 			               break;
 						  }
 						}
