@@ -7,7 +7,6 @@ namespace Com.TELMEBEX.AppCode.Customer
 {
     public partial class CFService
     {
-        private MygjztList lobject = new MygjztList();
         private MygjztList mygjzt = new MygjztList();
     }
 

@@ -173,12 +173,12 @@ namespace Com.TELMEBEX.AppCode.Customer
         }
 
         // 插入或更新客户信息
-        private bool ExecuteCFEntity(CFEntity c, string e)
+        private bool ExecuteCFEntity(CFEntity c, string act)
         {
             try
             {
                 string sqlcommand = string.Empty;
-                if (e.Equals("U"))
+                if (act.Equals("U"))
                 {
                     AdoClient MyUpdate = new AdoClient();
 
@@ -192,104 +192,104 @@ namespace Com.TELMEBEX.AppCode.Customer
                     List<ColumnEntity> list = SysParamHelper.diclist.GetSpecList(condition);
                     if (list == null) return false;
 
-                    int iI = 0;
+                    int fieldIndex = 0;
                     string value = "";
                     foreach (ColumnEntity cf in list)
                     {
                         switch (cf.MapField)
                         {
-                            case "cf10": iI = 10; value = c.Cf10; break;
-                            case "cf11": iI = 11; value = c.Cf11; break;
-                            case "cf12": iI = 12; value = c.Cf12; break;
-                            case "cf13": iI = 13; value = c.Cf13; break;
-                            case "cf15": iI = 15; value = c.Cf15; break;
-                            case "cf16": iI = 16; value = c.Cf16; break;
-                            case "cf17": iI = 17; value = c.Cf17; break;
-                            case "cf18": iI = 18; value = c.Cf18; break;
-                            case "cf19": iI = 19; value = c.Cf19; break;
-                            case "cf20": iI = 20; value = c.Cf20; break;
-                            case "cf21": iI = 21; value = c.Cf21; break;
-                            case "cf22": iI = 22; value = c.Cf22; break;
-                            case "cf23": iI = 23; value = c.Cf23; break;
-                            case "cf24": iI = 24; value = c.Cf24; break;
-                            case "cf25": iI = 25; value = c.Cf25; break;
-                            case "cf26": iI = 26; value = c.Cf26; break;
-                            case "cf27": iI = 27; value = c.Cf27; break;
-                            case "cf28": iI = 28; value = c.Cf28; break;
-                            case "cf29": iI = 29; value = c.Cf29; break;
-                            case "cf30": iI = 30; value = c.Cf30; break;
-                            case "cf31": iI = 31; value = c.Cf31; break;
+                            case "cf10": fieldIndex = 10; value = c.Cf10; break;
+                            case "cf11": fieldIndex = 11; value = c.Cf11; break;
+                            case "cf12": fieldIndex = 12; value = c.Cf12; break;
+                            case "cf13": fieldIndex = 13; value = c.Cf13; break;
+                            case "cf15": fieldIndex = 15; value = c.Cf15; break;
+                            case "cf16": fieldIndex = 16; value = c.Cf16; break;
+                            case "cf17": fieldIndex = 17; value = c.Cf17; break;
+                            case "cf18": fieldIndex = 18; value = c.Cf18; break;
+                            case "cf19": fieldIndex = 19; value = c.Cf19; break;
+                            case "cf20": fieldIndex = 20; value = c.Cf20; break;
+                            case "cf21": fieldIndex = 21; value = c.Cf21; break;
+                            case "cf22": fieldIndex = 22; value = c.Cf22; break;
+                            case "cf23": fieldIndex = 23; value = c.Cf23; break;
+                            case "cf24": fieldIndex = 24; value = c.Cf24; break;
+                            case "cf25": fieldIndex = 25; value = c.Cf25; break;
+                            case "cf26": fieldIndex = 26; value = c.Cf26; break;
+                            case "cf27": fieldIndex = 27; value = c.Cf27; break;
+                            case "cf28": fieldIndex = 28; value = c.Cf28; break;
+                            case "cf29": fieldIndex = 29; value = c.Cf29; break;
+                            case "cf30": fieldIndex = 30; value = c.Cf30; break;
+                            case "cf31": fieldIndex = 31; value = c.Cf31; break;
 
-                            case "cf100": iI = 100; value = c.Cf100; break;
-                            case "cf101": iI = 101; value = c.Cf101; break;
-                            case "cf102": iI = 102; value = c.Cf102; break;
-                            case "cf103": iI = 103; value = c.Cf103; break;
-                            case "cf104": iI = 104; value = c.Cf104; break;
-                            case "cf105": iI = 105; value = c.Cf105; break;
-                            case "cf106": iI = 106; value = c.Cf106; break;
-                            case "cf107": iI = 107; value = c.Cf107; break;
-                            case "cf108": iI = 108; value = c.Cf108; break;
-                            case "cf109": iI = 109; value = c.Cf109; break;
-                            case "cf110": iI = 110; value = c.Cf110; break;
-                            case "cf111": iI = 111; value = c.Cf111; break;
-                            case "cf112": iI = 112; value = c.Cf112; break;
-                            case "cf113": iI = 113; value = c.Cf113; break;
-                            case "cf114": iI = 114; value = c.Cf114; break;
-                            case "cf115": iI = 115; value = c.Cf115; break;
-                            case "cf116": iI = 116; value = c.Cf116; break;
-                            case "cf117": iI = 117; value = c.Cf117; break;
-                            case "cf118": iI = 118; value = c.Cf118; break;
-                            case "cf119": iI = 119; value = c.Cf119; break;
-                            case "cf120": iI = 120; value = c.Cf120; break;
-                            case "cf121": iI = 121; value = c.Cf121; break;
-                            case "cf122": iI = 122; value = c.Cf122; break;
-                            case "cf123": iI = 123; value = c.Cf123; break;
-                            case "cf124": iI = 124; value = c.Cf124; break;
-                            case "cf125": iI = 125; value = c.Cf125; break;
-                            case "cf126": iI = 126; value = c.Cf126; break;
-                            case "cf127": iI = 127; value = c.Cf127; break;
-                            case "cf128": iI = 128; value = c.Cf128; break;
-                            case "cf129": iI = 129; value = c.Cf129; break;
-                            case "cf130": iI = 130; value = c.Cf130; break;
-                            case "cf131": iI = 131; value = c.Cf131; break;
+                            case "cf100": fieldIndex = 100; value = c.Cf100; break;
+                            case "cf101": fieldIndex = 101; value = c.Cf101; break;
+                            case "cf102": fieldIndex = 102; value = c.Cf102; break;
+                            case "cf103": fieldIndex = 103; value = c.Cf103; break;
+                            case "cf104": fieldIndex = 104; value = c.Cf104; break;
+                            case "cf105": fieldIndex = 105; value = c.Cf105; break;
+                            case "cf106": fieldIndex = 106; value = c.Cf106; break;
+                            case "cf107": fieldIndex = 107; value = c.Cf107; break;
+                            case "cf108": fieldIndex = 108; value = c.Cf108; break;
+                            case "cf109": fieldIndex = 109; value = c.Cf109; break;
+                            case "cf110": fieldIndex = 110; value = c.Cf110; break;
+                            case "cf111": fieldIndex = 111; value = c.Cf111; break;
+                            case "cf112": fieldIndex = 112; value = c.Cf112; break;
+                            case "cf113": fieldIndex = 113; value = c.Cf113; break;
+                            case "cf114": fieldIndex = 114; value = c.Cf114; break;
+                            case "cf115": fieldIndex = 115; value = c.Cf115; break;
+                            case "cf116": fieldIndex = 116; value = c.Cf116; break;
+                            case "cf117": fieldIndex = 117; value = c.Cf117; break;
+                            case "cf118": fieldIndex = 118; value = c.Cf118; break;
+                            case "cf119": fieldIndex = 119; value = c.Cf119; break;
+                            case "cf120": fieldIndex = 120; value = c.Cf120; break;
+                            case "cf121": fieldIndex = 121; value = c.Cf121; break;
+                            case "cf122": fieldIndex = 122; value = c.Cf122; break;
+                            case "cf123": fieldIndex = 123; value = c.Cf123; break;
+                            case "cf124": fieldIndex = 124; value = c.Cf124; break;
+                            case "cf125": fieldIndex = 125; value = c.Cf125; break;
+                            case "cf126": fieldIndex = 126; value = c.Cf126; break;
+                            case "cf127": fieldIndex = 127; value = c.Cf127; break;
+                            case "cf128": fieldIndex = 128; value = c.Cf128; break;
+                            case "cf129": fieldIndex = 129; value = c.Cf129; break;
+                            case "cf130": fieldIndex = 130; value = c.Cf130; break;
+                            case "cf131": fieldIndex = 131; value = c.Cf131; break;
 
-                            case "cf200": iI = 200; value = c.Cf200; break;
-                            case "cf201": iI = 201; value = c.Cf201; break;
-                            case "cf202": iI = 202; value = c.Cf202; break;
-                            case "cf203": iI = 203; value = c.Cf203; break;
-                            case "cf204": iI = 204; value = c.Cf204; break;
-                            case "cf205": iI = 205; value = c.Cf205; break;
-                            case "cf206": iI = 206; value = c.Cf206; break;
-                            case "cf207": iI = 207; value = c.Cf207; break;
-                            case "cf208": iI = 208; value = c.Cf208; break;
-                            case "cf209": iI = 209; value = c.Cf209; break;
-                            case "cf210": iI = 210; value = c.Cf210; break;
-                            case "cf211": iI = 211; value = c.Cf211; break;
-                            case "cf212": iI = 212; value = c.Cf212; break;
-                            case "cf213": iI = 213; value = c.Cf213; break;
-                            case "cf214": iI = 214; value = c.Cf214; break;
-                            case "cf215": iI = 215; value = c.Cf215; break;
-                            case "cf216": iI = 216; value = c.Cf216; break;
-                            case "cf217": iI = 217; value = c.Cf217; break;
-                            case "cf218": iI = 218; value = c.Cf218; break;
-                            case "cf219": iI = 219; value = c.Cf219; break;
-                            case "cf220": iI = 220; value = c.Cf220; break;
-                            case "cf221": iI = 221; value = c.Cf221; break;
-                            case "cf222": iI = 222; value = c.Cf222; break;
-                            case "cf223": iI = 223; value = c.Cf223; break;
-                            case "cf224": iI = 224; value = c.Cf224; break;
-                            case "cf225": iI = 225; value = c.Cf225; break;
-                            case "cf226": iI = 226; value = c.Cf226; break;
-                            case "cf227": iI = 227; value = c.Cf227; break;
-                            case "cf228": iI = 228; value = c.Cf228; break;
-                            case "cf229": iI = 229; value = c.Cf229; break;
-                            case "cf230": iI = 230; value = c.Cf230; break;
-                            case "cf231": iI = 231; value = c.Cf231; break;
+                            case "cf200": fieldIndex = 200; value = c.Cf200; break;
+                            case "cf201": fieldIndex = 201; value = c.Cf201; break;
+                            case "cf202": fieldIndex = 202; value = c.Cf202; break;
+                            case "cf203": fieldIndex = 203; value = c.Cf203; break;
+                            case "cf204": fieldIndex = 204; value = c.Cf204; break;
+                            case "cf205": fieldIndex = 205; value = c.Cf205; break;
+                            case "cf206": fieldIndex = 206; value = c.Cf206; break;
+                            case "cf207": fieldIndex = 207; value = c.Cf207; break;
+                            case "cf208": fieldIndex = 208; value = c.Cf208; break;
+                            case "cf209": fieldIndex = 209; value = c.Cf209; break;
+                            case "cf210": fieldIndex = 210; value = c.Cf210; break;
+                            case "cf211": fieldIndex = 211; value = c.Cf211; break;
+                            case "cf212": fieldIndex = 212; value = c.Cf212; break;
+                            case "cf213": fieldIndex = 213; value = c.Cf213; break;
+                            case "cf214": fieldIndex = 214; value = c.Cf214; break;
+                            case "cf215": fieldIndex = 215; value = c.Cf215; break;
+                            case "cf216": fieldIndex = 216; value = c.Cf216; break;
+                            case "cf217": fieldIndex = 217; value = c.Cf217; break;
+                            case "cf218": fieldIndex = 218; value = c.Cf218; break;
+                            case "cf219": fieldIndex = 219; value = c.Cf219; break;
+                            case "cf220": fieldIndex = 220; value = c.Cf220; break;
+                            case "cf221": fieldIndex = 221; value = c.Cf221; break;
+                            case "cf222": fieldIndex = 222; value = c.Cf222; break;
+                            case "cf223": fieldIndex = 223; value = c.Cf223; break;
+                            case "cf224": fieldIndex = 224; value = c.Cf224; break;
+                            case "cf225": fieldIndex = 225; value = c.Cf225; break;
+                            case "cf226": fieldIndex = 226; value = c.Cf226; break;
+                            case "cf227": fieldIndex = 227; value = c.Cf227; break;
+                            case "cf228": fieldIndex = 228; value = c.Cf228; break;
+                            case "cf229": fieldIndex = 229; value = c.Cf229; break;
+                            case "cf230": fieldIndex = 230; value = c.Cf230; break;
+                            case "cf231": fieldIndex = 231; value = c.Cf231; break;
 
                         }
 
                         // 检查并更新关联字体参数表
-                        if (string.IsNullOrEmpty(ConvertJsonCF(lobject.GetMygjztEntityData("cf" + cf.MapField.Substring(2)), "none")))
+                        if (string.IsNullOrEmpty(ConvertJsonCF(mygjzt.GetMygjztEntityData("cf" + cf.MapField.Substring(2)), "none")))
                         {
                             sqlcommand = string.Format("update {1}customer set {0} = '' where memberid = '{2}';",
                                 cf.MapField, PubShare.CustomerTable,
@@ -298,7 +298,7 @@ namespace Com.TELMEBEX.AppCode.Customer
                         else
                         {
                             // 没有编号的客户才新增一行，已有的客户更新其本行（本次未带该字段时保留原值）
-                            if (c.Seeid.Length == 0 && !PubShare.IsExsited_FeildVal(PubShare.Memberid, PubShare.CustomerTable, cf.MapField, iI))
+                            if (c.Seeid.Length == 0 && !PubShare.IsExsited_FeildVal(PubShare.Memberid, PubShare.CustomerTable, cf.MapField, fieldIndex))
                             {
                                 sqlcommand = string.Format("insert into {1}customer ({0},memberid) values (@value,@memberid);",
                                                                 cf.MapField, PubShare.CustomerTable);
