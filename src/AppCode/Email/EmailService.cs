@@ -58,7 +58,7 @@ namespace Com.TELMEBEX.AppCode.Email
         }
       
         //根据邮箱查找邮箱的SMPT等信息
-        public DataTable getEmail(string vwhere)
+        public DataTable getEmail(string id)
         {
             try
             {
@@ -66,7 +66,7 @@ namespace Com.TELMEBEX.AppCode.Email
                 string sqlcommand = string.Empty;
                 sqlcommand = String.Format(@" select * from {0}mail where id=@id ", PubShare.Memberid);
                 AdoClient MyGet = new AdoClient();
-                return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email", new MySqlParameter("@id", vwhere));
+                return MyGet.GetDataTable(sqlcommand, PubShare.Memberid + "_Email", new MySqlParameter("@id", id));
             }
             catch
             {

@@ -103,17 +103,17 @@ namespace Com.TELMEBEX.AppCode.Notice
         // 获取短信通知信息
         public NoticeEntity getNoticeInfo(string tid)
         {
-            NoticeEntity GetNoticeEntity = new NoticeEntity();
+            NoticeEntity noticeEntity = new NoticeEntity();
 
             try
             {
                 DataTable dt = new AdoClient().Query("select * from " + PubShare.CustomerTable + "customer_notice where tid = @tid and memberid = @memberid",
                     new MySqlParameter("@tid", tid), new MySqlParameter("@memberid", PubShare.Memberid));
-                return dt.Rows.Count > 0 ? AdoClient.ToEntity<NoticeEntity>(dt.Rows[0]) : GetNoticeEntity;
+                return dt.Rows.Count > 0 ? AdoClient.ToEntity<NoticeEntity>(dt.Rows[0]) : noticeEntity;
             }
             catch
             {
-                return GetNoticeEntity;
+                return noticeEntity;
             }
         }
 

@@ -25,16 +25,16 @@ namespace Com.TELMEBEX.AppCode.SysParam
         {
             AdoClient MyGet = new AdoClient();
             string condition = @" where mapfield = @mapfield and cast(tableid as signed)=1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "inputtype", 0, new MySqlParameter("@mapfield", mapfield));
-            return vMapField;
+            string vInputType = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "inputtype", 0, new MySqlParameter("@mapfield", mapfield));
+            return vInputType;
         }
 
         public string GetAlignMent(string mapfield)
         {
             AdoClient MyGet = new AdoClient();
             string condition = @" where mapfield = @mapfield and cast(tableid as signed) = 1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params",condition, "alignment", 0, new MySqlParameter("@mapfield", mapfield));
-            return vMapField;
+            string vAlignment = MyGet.GetTableValue(PubShare.SystemTable + @"params",condition, "alignment", 0, new MySqlParameter("@mapfield", mapfield));
+            return vAlignment;
         }
 
         //列表名称
@@ -42,8 +42,8 @@ namespace Com.TELMEBEX.AppCode.SysParam
         {
             AdoClient MyGet = new AdoClient();
             string condition = @" where mapfield = @mapfield and cast(tableid as signed)=1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0, new MySqlParameter("@mapfield", mapfield));
-            return vMapField;
+            string vColumnName = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0, new MySqlParameter("@mapfield", mapfield));
+            return vColumnName;
         }
 
         //根据具体表名获取名称
@@ -52,9 +52,9 @@ namespace Com.TELMEBEX.AppCode.SysParam
             AdoClient MyGet = new AdoClient();
             string condition = @" where mapfield = @mapfield and "
                                 + " char_length(@dtable) - char_length(memberid)=INSTR(reverse(@dtable),reverse(memberid))-1";
-            string vMapField = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0,
+            string vColumnName = MyGet.GetTableValue(PubShare.SystemTable + @"params", condition, "columnname", 0,
                 new MySqlParameter("@mapfield", mapfield), new MySqlParameter("@dtable", dtable));
-            return vMapField;
+            return vColumnName;
         }
 
         //根据具体 表名参数 获取记录行数

@@ -106,8 +106,8 @@ namespace Com.TELMEBEX.Forms.WebUI
             // Only the part before '?' is compared, so "a.shtml?id=1" and "a.shtml?id=2" count as
             // the same window. A result of "0" means no match; any other result is the name handed
             // to ShowControlForm.
-            string frmNames = WindowManager.CheckIsHaveForm(url.Split('?')[0]);
-            if (frmNames == "0")
+            string frmName = WindowManager.CheckIsHaveForm(url.Split('?')[0]);
+            if (frmName == "0")
             {
                 NewForm frm = new NewForm();
                 frm.frmUrl = url;
@@ -134,7 +134,7 @@ namespace Com.TELMEBEX.Forms.WebUI
                 // the duplicate message has already been shown.
                 try
                 {
-                    WindowManager.ShowControlForm(frmNames);
+                    WindowManager.ShowControlForm(frmName);
                 }
                 catch
                 {
